@@ -447,7 +447,7 @@ public class levelkontrolyeni : MonoBehaviour
 		{
 			// levelReached21 drives level 22, one level ahead, as in every other block.
 			if (this.levelReached21 == 0)
- {
+			{
 				this.level22Unlocked.active = false;
 				this.level22Locked.active = true;
 			}
