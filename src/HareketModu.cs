@@ -1,7 +1,7 @@
 using System;
 
 [Serializable]
-public enum HareketModu : int
+public enum HareketModu
 {
 	XveY = 0,
 	SadeceX = 1,
